@@ -35,9 +35,7 @@ namespace ComboBoxValidation
         {
             valueText.Text = ComboBox1.SelectedValue;
             textText.Text = ComboBox1.Text;
-            // SelectedItem is null when nothing is selected, so this line then throws; the value
-            // and text lines above still run first.
-            itemText.Text = ComboBox1.SelectedItem.Text;
+            itemText.Text = ComboBox1.SelectedItem?.Text;
         }
     }
 }
