@@ -34,7 +34,7 @@ namespace ComboBoxValidation
         protected void setValues(object sender, EventArgs e)
         {
             valueText.Text = ComboBox1.SelectedValue;
-            textText.Text = ComboBox1.Text;
+            textText.Text = HttpUtility.HtmlEncode(ComboBox1.Text);
             itemText.Text = ComboBox1.SelectedItem?.Text;
         }
     }
